@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class VehicleControl : MonoBehaviour
+{
+    public float speed;
+    public int currentGear;
+}
