@@ -10,8 +10,11 @@ public class UIController : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        // Taken from the hierarchy root; if the root has none, speed and gear are never updated.
-        vehicleControl = transform.root.GetComponent<VehicleControl>();
+        // Taken from the hierarchy root unless one is set in the Inspector.
+        if (!vehicleControl)
+        {
+            vehicleControl = transform.root.GetComponent<VehicleControl>();
+        }
 
         if (!speed)
         {
